@@ -10,8 +10,7 @@ public class DS_Decals : Decals
     /// </summary>
     protected override DecalsMeshRenderer AddDecalsMeshRendererComponentToGameObject(GameObject a_GameObject)
     {
-        DecalsMeshRenderer decalsMeshRendererComponent = a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
-        return decalsMeshRendererComponent;
+        return a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
     }
 
 }

@@ -10,8 +10,7 @@ public class DS_SkinnedDecals : SkinnedDecals
     /// </summary>
     protected override SkinnedDecalsMeshRenderer AddSkinnedDecalsMeshRendererComponentToGameObject(GameObject a_GameObject)
     {
-        SkinnedDecalsMeshRenderer skinnedDecalsMeshRendererComponent = a_GameObject.AddComponent<DS_SkinnedDecalsMeshRenderer>();
-        return skinnedDecalsMeshRendererComponent;
+        return a_GameObject.AddComponent<DS_SkinnedDecalsMeshRenderer>();
     }
 
 }
